@@ -5,3 +5,4 @@ cd "$(dirname "$0")"
 SUDO=$([ "$(id -u)" = 0 ] || echo sudo)
 $SUDO apt-get update
 $SUDO apt-get install -y --no-install-recommends mono-devel libreoffice-writer-nogui
+npm_config_nodedir=$(node -p 'require("path").resolve(process.execPath, "../..")') npm install
