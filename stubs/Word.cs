@@ -18,11 +18,16 @@ namespace Microsoft.Office.Interop.Word
         {
             get { return documents; }
         }
+
+        public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
+        {
+            documents.opened.Clear();
+        }
     }
 
     public class DocumentsClass : Documents
     {
-        private readonly ArrayList opened = new ArrayList();
+        internal readonly ArrayList opened = new ArrayList();
 
         public Document Open(ref object FileName, ref object ConfirmConversions, ref object ReadOnly, ref object AddToRecentFiles, ref object PasswordDocument, ref object PasswordTemplate, ref object Revert, ref object WritePasswordDocument, ref object WritePasswordTemplate, ref object Format, ref object Encoding, ref object Visible, ref object OpenAndRepair, ref object DocumentDirection, ref object NoEncodingDialog, ref object XMLTransform)
         {

@@ -41,6 +41,7 @@ namespace officeNet
             {
                 if(doc != null)
                     doc.Close(ref oMissing, ref oMissing, ref oMissing);
+                wordApp.Quit(ref oMissing, ref oMissing, ref oMissing);
             }
             return 1;
         }
