@@ -28,8 +28,7 @@ namespace officeNet
                 Documents docs = wordApp.Documents;
                 object path = inputPath;
                 object readOnly = Type.Missing;//是否只读方式打开
-                object missing = Type.Missing;
-                doc = docs.Open(ref path, ref missing, ref readOnly, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref oMissing);
+                doc = docs.Open(ref path, ref oMissing, ref readOnly, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
                 doc.ExportAsFixedFormat(outputPath, exportFormat, false, WdExportOptimizeFor.wdExportOptimizeForPrint, WdExportRange.wdExportAllDocument, 1, 1, WdExportItem.wdExportDocumentContent, false, true, WdExportCreateBookmarks.wdExportCreateNoBookmarks, true, true, false, ref oMissing);
             }
             catch (Exception e)
